@@ -65,9 +65,8 @@ namespace vidgrab_NET
         void OnDVCommandCompleted([In] int NewStateValue, [In, MarshalAs(UnmanagedType.BStr)] string NewStateLabel);
         [DispId(0xe1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnEnumerateWindows([In] int WindowHandle, [In, MarshalAs(UnmanagedType.BStr)] string WindowName, [In, MarshalAs(UnmanagedType.BStr)] string WindowClass);
-        /// <summary>
-        /// There is no event with id 0xe2 in this interface.
-        /// </summary>
+        [DispId(0xe2), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void OnFrameCaptureCompleted([In] int FrameBitmapHandle, [In] int FrameWidth, [In] int FrameHeight, [In] uint FrameNumber, [In] double FrameTime, [In] TxFrameCaptureDest DestType, [In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool Success, [In] int FrameId);
         [DispId(0xe3), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnFrameOverlayUsingDC([In] int Dc, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId);
         [DispId(0xe4), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -82,21 +81,18 @@ namespace vidgrab_NET
         void OnLastCommandCompleted();
         [DispId(0xe9), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnKeyPress([In] int VideoWindow, [In, Out] ref short Key, [In] int PhysicalKey);
-        /// <summary>
-        /// There is no event with id 0xea in this interface.
-        /// </summary>
+        [DispId(0xea), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void OnLog([In] TxLogType LogType, [In, MarshalAs(UnmanagedType.BStr)] string Severity, [In, MarshalAs(UnmanagedType.BStr)] string Message);
         [DispId(0xeb), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnMotionDetected([In] double GlobalMotionRatio, [In] int MaxMotionCellX, [In] int MaxMotionCellY, [In] int FrameBitmapHandle, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId, [In, Out] ref bool CaptureFrame);
         [DispId(0xec), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnMotionNotDetected([In] int FrameBitmapHandle, [In] uint FrameNumber, [In] double FrameTime, [In] int FrameId, [In, Out] ref bool CaptureFrame);
-        /// <summary>
-        /// There is no event with id 0xed in this interface.
-        /// </summary>
+        [DispId(0xed), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void OnMouseDown([In] int VideoWindow, [In] TxMouseButton Button, [In] int x, [In] int y);
         [DispId(0xee), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnMouseMove([In] int VideoWindow, [In] int x, [In] int y);
-        /// <summary>
-        /// There is no event with id 0xef in this interface.
-        /// </summary>
+        [DispId(0xef), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void OnMouseUp([In] int VideoWindow, [In] TxMouseButton Button, [In] int x, [In] int y);
         [DispId(240), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnNoVideoDevices();
         [DispId(0xf1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -109,6 +105,14 @@ namespace vidgrab_NET
         void OnPlayerOpened();
         [DispId(0xf5), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnPreviewStarted();
+        [DispId(246), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void OnPlayerStateChanged([In] TxPlayerState OldState, [In] TxPlayerState NewState);
+        [DispId(247), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void OnAuthenticationNeeded([In] TxAuthenticationType AuthenticationType, [In, MarshalAs(UnmanagedType.BStr)] string Source, [In, MarshalAs(UnmanagedType.BStr)] string Realm, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string UserName, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Password);
+        [DispId(248), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void OnRawAudioSample([In] int Buffer, [In] int BufferSize, [In] int FormatHandle, [In] TxFormatType FormatType, [In] int Channels, [In] int BitsPerSample, [In] double StartTime, [In] double StopTime);
+        [DispId(249), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        void OnRawVideoSample([In] int Buffer, [In] int BufferSize, [In] int DibHandle, [In] TxFormatType FormatType, [In] int FrameWidth, [In] int FrameHeight, [In] double StartTime, [In] double StopTime);
         [DispId(250), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnRecordingCompleted([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool Success);
         [DispId(0xfb), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -144,5 +148,163 @@ namespace vidgrab_NET
         /// </summary>
         [DispId(0x108), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void OnVideoFromBitmapsNextFrameNeeded([In] bool FirstSample, [In, Out] ref int BitmapHandle, [In, Out] ref bool CanFreeBitmapHandle, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string BMPorJPEGFile, [In, Out] ref bool EndOfData);
+    }
+
+    public delegate void IVideoGrabberNETEvents_OnResizeEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnCanResizeEventHandler(ref int newWidth, ref int newHeight, ref bool resize);
+    public delegate void IVideoGrabberNETEvents_OnConstrainedResizeEventHandler(ref int minWidth, ref int minHeight, ref int maxWidth, ref int maxHeight);
+    public delegate void IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler(string fileName, uint frameCount, ref double frameRate, ref double duration);
+    public delegate void IVideoGrabberNETEvents_OnAudioDeviceSelectedEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnAudioPeakEventHandler(double leftPercent, double leftDb, double rightPercent, double rightDb);
+    public delegate void IVideoGrabberNETEvents_OnBacktimedFramesCountReachedEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler(int percent, double position, double total, string fileName);
+    public delegate void IVideoGrabberNETEvents_OnClickEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnDblClickEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnClientConnectionEventHandler(bool connected, string clientAddress);
+    public delegate void IVideoGrabberNETEvents_OnColorKeyChangeEventHandler(uint colorKey);
+    public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler(string sourceFile, string destFile, bool success);
+    public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler(int percent, double position, double total);
+    public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler(string sourceFile, string destFile);
+    public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler(string fileName, bool success);
+    public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler(int percent, double position, double total);
+    public delegate void IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler(string fileName);
+    public delegate void IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler(bool arrival, bool isVideoDevice, string deviceName, int deviceIndex);
+    public delegate void IVideoGrabberNETEvents_OnDeviceLostEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler(string hostUrl, string hostName, int port);
+    public delegate void IVideoGrabberNETEvents_OnDiskFullEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler(ref bool deferFile);
+    public delegate void IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler(int newState, string newStateLabel);
+    public delegate void IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler(int windowHandle, string windowTitle, string className);
+    public delegate void IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler(int frameBitmapHandle, int frameWidth, int frameHeight, uint frameNumber, double frameTime, TxFrameCaptureDest destType, string fileName, bool success, int frameId);
+    public delegate void IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler(int deviceContext, uint frameNumber, double frameTime, int frameId);
+    public delegate void IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler(int frameBitmapHandle, uint frameNumber, double frameTime, int frameId);
+    public delegate void IVideoGrabberNETEvents_OnFrameProgressEventHandler(uint frameNumber, double frameTime, int frameId);
+    public delegate void IVideoGrabberNETEvents_OnGraphBuiltEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnInactiveEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnLastCommandCompletedEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnKeyPressEventHandler(int videoWindow, ref short key, int shift);
+    public delegate void IVideoGrabberNETEvents_OnLogEventHandler(TxLogType logType, string severity, string message);
+    public delegate void IVideoGrabberNETEvents_OnMotionDetectedEventHandler(double motionRatio, int maxCellX, int maxCellY, int frameBitmapHandle, uint frameNumber, double frameTime, int frameId, ref bool stopDetection);
+    public delegate void IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler(int frameBitmapHandle, uint frameNumber, double frameTime, int frameId, ref bool stopDetection);
+    public delegate void IVideoGrabberNETEvents_OnMouseDownEventHandler(int videoWindow, TxMouseButton button, int x, int y);
+    public delegate void IVideoGrabberNETEvents_OnMouseMoveEventHandler(int videoWindow, int x, int y);
+    public delegate void IVideoGrabberNETEvents_OnMouseUpEventHandler(int videoWindow, TxMouseButton button, int x, int y);
+    public delegate void IVideoGrabberNETEvents_OnNoVideoDevicesEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler(bool buffering);
+    public delegate void IVideoGrabberNETEvents_OnPlayerEndOfPlaylistEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnPlayerEndOfStreamEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnPlayerOpenedEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnPreviewStartedEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler(TxPlayerState oldState, TxPlayerState newState);
+    public delegate void IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler(TxAuthenticationType authenticationType, string source, string realm, ref string userName, ref string password);
+    public delegate void IVideoGrabberNETEvents_OnRawAudioSampleEventHandler(int buffer, int bufferSize, int formatHandle, TxFormatType formatType, int channels, int bitsPerSample, double startTime, double stopTime);
+    public delegate void IVideoGrabberNETEvents_OnRawVideoSampleEventHandler(int buffer, int bufferSize, int dibHandle, TxFormatType formatType, int frameWidth, int frameHeight, double startTime, double stopTime);
+    public delegate void IVideoGrabberNETEvents_OnRecordingCompletedEventHandler(string fileName, bool success);
+    public delegate void IVideoGrabberNETEvents_OnRecordingPausedEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnRecordingReadyToStartEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnRecordingStartedEventHandler(string fileName);
+    public delegate void IVideoGrabberNETEvents_OnReencodingCompletedEventHandler(string sourceFile, string destFile, bool success);
+    public delegate void IVideoGrabberNETEvents_OnReencodingProgressEventHandler(int percent, double position, double duration);
+    public delegate void IVideoGrabberNETEvents_OnReencodingStartedEventHandler(string sourceFile, string destFile);
+    public delegate void IVideoGrabberNETEvents_OnReinitializingEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnResizeVideoEventHandler(int sourceWidth, int sourceHeight);
+    public delegate void IVideoGrabberNETEvents_OnTVChannelScanCompletedEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler(int minChannel, int maxChannel);
+    public delegate void IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler(int channel, bool signalPresent, int videoFrequency, int audioFrequency, int tvFormat, int countryCode);
+    public delegate void IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler(bool canKeyFrameRate, bool canPFramesPerKey, bool canQuality, bool canWindowSize, bool canDataRate, int keyFrameRate, int pFramesPerKey, double quality, int windowSize, int dataRate);
+    public delegate void IVideoGrabberNETEvents_OnVideoDeviceSelectedEventHandler();
+    public delegate void IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler(bool isFirstFrame, ref int bitmapHandle, ref bool useBitmapFile, ref string bitmapFileName, ref bool stopPlaying);
+
+    public sealed partial class IVideoGrabberNETEvents_SinkHelper
+    {
+        public int m_dwCookie;
+        public IVideoGrabberNETEvents_OnResizeEventHandler m_OnResizeDelegate;
+        public IVideoGrabberNETEvents_OnCanResizeEventHandler m_OnCanResizeDelegate;
+        public IVideoGrabberNETEvents_OnConstrainedResizeEventHandler m_OnConstrainedResizeDelegate;
+        public IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler m_OnAVIDurationUpdatedDelegate;
+        public IVideoGrabberNETEvents_OnAudioDeviceSelectedEventHandler m_OnAudioDeviceSelectedDelegate;
+        public IVideoGrabberNETEvents_OnAudioPeakEventHandler m_OnAudioPeakDelegate;
+        public IVideoGrabberNETEvents_OnBacktimedFramesCountReachedEventHandler m_OnBacktimedFramesCountReachedDelegate;
+        public IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler m_OnBitmapsLoadingProgressDelegate;
+        public IVideoGrabberNETEvents_OnClickEventHandler m_OnClickDelegate;
+        public IVideoGrabberNETEvents_OnDblClickEventHandler m_OnDblClickDelegate;
+        public IVideoGrabberNETEvents_OnClientConnectionEventHandler m_OnClientConnectionDelegate;
+        public IVideoGrabberNETEvents_OnColorKeyChangeEventHandler m_OnColorKeyChangeDelegate;
+        public IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler m_OnCopyPreallocDataCompletedDelegate;
+        public IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler m_OnCopyPreallocDataProgressDelegate;
+        public IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler m_OnCopyPreallocDataStartedDelegate;
+        public IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler m_OnCreatePreallocFileCompletedDelegate;
+        public IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler m_OnCreatePreallocFileProgressDelegate;
+        public IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler m_OnCreatePreallocFileStartedDelegate;
+        public IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler m_OnDeviceArrivalOrRemovalDelegate;
+        public IVideoGrabberNETEvents_OnDeviceLostEventHandler m_OnDeviceLostDelegate;
+        public IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler m_OnDirectNetworkStreamingHostUrlDelegate;
+        public IVideoGrabberNETEvents_OnDiskFullEventHandler m_OnDiskFullDelegate;
+        public IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler m_OnDVDiscontinuityDelegate;
+        public IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler m_OnDVCommandCompletedDelegate;
+        public IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler m_OnEnumerateWindowsDelegate;
+        public IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler m_OnFrameCaptureCompletedDelegate;
+        public IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler m_OnFrameOverlayUsingDCDelegate;
+        public IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler m_OnFrameOverlayUsingDIBDelegate;
+        public IVideoGrabberNETEvents_OnFrameProgressEventHandler m_OnFrameProgressDelegate;
+        public IVideoGrabberNETEvents_OnGraphBuiltEventHandler m_OnGraphBuiltDelegate;
+        public IVideoGrabberNETEvents_OnInactiveEventHandler m_OnInactiveDelegate;
+        public IVideoGrabberNETEvents_OnLastCommandCompletedEventHandler m_OnLastCommandCompletedDelegate;
+        public IVideoGrabberNETEvents_OnKeyPressEventHandler m_OnKeyPressDelegate;
+        public IVideoGrabberNETEvents_OnLogEventHandler m_OnLogDelegate;
+        public IVideoGrabberNETEvents_OnMotionDetectedEventHandler m_OnMotionDetectedDelegate;
+        public IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler m_OnMotionNotDetectedDelegate;
+        public IVideoGrabberNETEvents_OnMouseDownEventHandler m_OnMouseDownDelegate;
+        public IVideoGrabberNETEvents_OnMouseMoveEventHandler m_OnMouseMoveDelegate;
+        public IVideoGrabberNETEvents_OnMouseUpEventHandler m_OnMouseUpDelegate;
+        public IVideoGrabberNETEvents_OnNoVideoDevicesEventHandler m_OnNoVideoDevicesDelegate;
+        public IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler m_OnPlayerBufferingDataDelegate;
+        public IVideoGrabberNETEvents_OnPlayerEndOfPlaylistEventHandler m_OnPlayerEndOfPlaylistDelegate;
+        public IVideoGrabberNETEvents_OnPlayerEndOfStreamEventHandler m_OnPlayerEndOfStreamDelegate;
+        public IVideoGrabberNETEvents_OnPlayerOpenedEventHandler m_OnPlayerOpenedDelegate;
+        public IVideoGrabberNETEvents_OnPreviewStartedEventHandler m_OnPreviewStartedDelegate;
+        public IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler m_OnPlayerStateChangedDelegate;
+        public IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler m_OnAuthenticationNeededDelegate;
+        public IVideoGrabberNETEvents_OnRawAudioSampleEventHandler m_OnRawAudioSampleDelegate;
+        public IVideoGrabberNETEvents_OnRawVideoSampleEventHandler m_OnRawVideoSampleDelegate;
+        public IVideoGrabberNETEvents_OnRecordingCompletedEventHandler m_OnRecordingCompletedDelegate;
+        public IVideoGrabberNETEvents_OnRecordingPausedEventHandler m_OnRecordingPausedDelegate;
+        public IVideoGrabberNETEvents_OnRecordingReadyToStartEventHandler m_OnRecordingReadyToStartDelegate;
+        public IVideoGrabberNETEvents_OnRecordingStartedEventHandler m_OnRecordingStartedDelegate;
+        public IVideoGrabberNETEvents_OnReencodingCompletedEventHandler m_OnReencodingCompletedDelegate;
+        public IVideoGrabberNETEvents_OnReencodingProgressEventHandler m_OnReencodingProgressDelegate;
+        public IVideoGrabberNETEvents_OnReencodingStartedEventHandler m_OnReencodingStartedDelegate;
+        public IVideoGrabberNETEvents_OnReinitializingEventHandler m_OnReinitializingDelegate;
+        public IVideoGrabberNETEvents_OnResizeVideoEventHandler m_OnResizeVideoDelegate;
+        public IVideoGrabberNETEvents_OnTVChannelScanCompletedEventHandler m_OnTVChannelScanCompletedDelegate;
+        public IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler m_OnTVChannelScanStartedDelegate;
+        public IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler m_OnTVChannelSelectedDelegate;
+        public IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler m_OnVideoCompressionSettingsDelegate;
+        public IVideoGrabberNETEvents_OnVideoDeviceSelectedEventHandler m_OnVideoDeviceSelectedDelegate;
+        public IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler m_OnVideoFromBitmapsNextFrameNeededDelegate;
+    }
+
+    public enum TxFormatType
+    {
+    }
+
+    public enum TxAuthenticationType
+    {
+    }
+
+    public enum TxPlayerState
+    {
+    }
+
+    public enum TxMouseButton
+    {
+    }
+
+    public enum TxLogType
+    {
+    }
+
+    public enum TxFrameCaptureDest
+    {
     }
 }
