@@ -1,8 +1,10 @@
 namespace vidgrab_NET
 {
     using System;
+    using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// Dispatch-only event interface (InterfaceType 2 is InterfaceIsIDispatch): the component calls
@@ -282,6 +284,824 @@ namespace vidgrab_NET
         public IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler m_OnVideoCompressionSettingsDelegate;
         public IVideoGrabberNETEvents_OnVideoDeviceSelectedEventHandler m_OnVideoDeviceSelectedDelegate;
         public IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler m_OnVideoFromBitmapsNextFrameNeededDelegate;
+    }
+
+    /// <summary>
+    /// How a caller takes the component's events: each handler added gets its own
+    /// IVideoGrabberNETEvents_SinkHelper, advised on the component's connection point for
+    /// IVideoGrabberNETEvents, and removing the handler unadvises that sink again.
+    /// </summary>
+    public sealed class IVideoGrabberNETEvents_EventProvider : IDisposable
+    {
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private readonly List<IVideoGrabberNETEvents_SinkHelper> m_aEventSinkHelpers = new List<IVideoGrabberNETEvents_SinkHelper>();
+        private IConnectionPoint m_ConnectionPoint;
+
+        public IVideoGrabberNETEvents_EventProvider(object component)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer) component;
+        }
+
+        private IVideoGrabberNETEvents_SinkHelper Advise()
+        {
+            if (m_ConnectionPoint == null)
+            {
+                Guid eventsGuid = typeof(IVideoGrabberNETEvents).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
+            }
+            IVideoGrabberNETEvents_SinkHelper sink = new IVideoGrabberNETEvents_SinkHelper();
+            m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+            m_aEventSinkHelpers.Add(sink);
+            return sink;
+        }
+
+        private void Unadvise(Predicate<IVideoGrabberNETEvents_SinkHelper> holdsHandler)
+        {
+            IVideoGrabberNETEvents_SinkHelper sink = m_aEventSinkHelpers.Find(holdsHandler);
+            if (sink != null)
+            {
+                m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                m_aEventSinkHelpers.Remove(sink);
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (IVideoGrabberNETEvents_SinkHelper sink in m_aEventSinkHelpers)
+            {
+                m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+            }
+            m_aEventSinkHelpers.Clear();
+            m_ConnectionPoint = null;
+        }
+
+        public event IVideoGrabberNETEvents_OnResizeEventHandler OnResize
+        {
+            add
+            {
+                Advise().m_OnResizeDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnResizeDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnCanResizeEventHandler OnCanResize
+        {
+            add
+            {
+                Advise().m_OnCanResizeDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnCanResizeDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnConstrainedResizeEventHandler OnConstrainedResize
+        {
+            add
+            {
+                Advise().m_OnConstrainedResizeDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnConstrainedResizeDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnAVIDurationUpdatedEventHandler OnAVIDurationUpdated
+        {
+            add
+            {
+                Advise().m_OnAVIDurationUpdatedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnAVIDurationUpdatedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnAudioDeviceSelectedEventHandler OnAudioDeviceSelected
+        {
+            add
+            {
+                Advise().m_OnAudioDeviceSelectedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnAudioDeviceSelectedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnAudioPeakEventHandler OnAudioPeak
+        {
+            add
+            {
+                Advise().m_OnAudioPeakDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnAudioPeakDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnBacktimedFramesCountReachedEventHandler OnBacktimedFramesCountReached
+        {
+            add
+            {
+                Advise().m_OnBacktimedFramesCountReachedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnBacktimedFramesCountReachedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler OnBitmapsLoadingProgress
+        {
+            add
+            {
+                Advise().m_OnBitmapsLoadingProgressDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnBitmapsLoadingProgressDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnClickEventHandler OnClick
+        {
+            add
+            {
+                Advise().m_OnClickDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnClickDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnDblClickEventHandler OnDblClick
+        {
+            add
+            {
+                Advise().m_OnDblClickDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnDblClickDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnClientConnectionEventHandler OnClientConnection
+        {
+            add
+            {
+                Advise().m_OnClientConnectionDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnClientConnectionDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnColorKeyChangeEventHandler OnColorKeyChange
+        {
+            add
+            {
+                Advise().m_OnColorKeyChangeDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnColorKeyChangeDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler OnCopyPreallocDataCompleted
+        {
+            add
+            {
+                Advise().m_OnCopyPreallocDataCompletedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnCopyPreallocDataCompletedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler OnCopyPreallocDataProgress
+        {
+            add
+            {
+                Advise().m_OnCopyPreallocDataProgressDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnCopyPreallocDataProgressDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnCopyPreallocDataStartedEventHandler OnCopyPreallocDataStarted
+        {
+            add
+            {
+                Advise().m_OnCopyPreallocDataStartedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnCopyPreallocDataStartedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEventHandler OnCreatePreallocFileCompleted
+        {
+            add
+            {
+                Advise().m_OnCreatePreallocFileCompletedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnCreatePreallocFileCompletedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnCreatePreallocFileProgressEventHandler OnCreatePreallocFileProgress
+        {
+            add
+            {
+                Advise().m_OnCreatePreallocFileProgressDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnCreatePreallocFileProgressDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnCreatePreallocFileStartedEventHandler OnCreatePreallocFileStarted
+        {
+            add
+            {
+                Advise().m_OnCreatePreallocFileStartedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnCreatePreallocFileStartedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEventHandler OnDeviceArrivalOrRemoval
+        {
+            add
+            {
+                Advise().m_OnDeviceArrivalOrRemovalDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnDeviceArrivalOrRemovalDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnDeviceLostEventHandler OnDeviceLost
+        {
+            add
+            {
+                Advise().m_OnDeviceLostDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnDeviceLostDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler OnDirectNetworkStreamingHostUrl
+        {
+            add
+            {
+                Advise().m_OnDirectNetworkStreamingHostUrlDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnDirectNetworkStreamingHostUrlDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnDiskFullEventHandler OnDiskFull
+        {
+            add
+            {
+                Advise().m_OnDiskFullDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnDiskFullDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler OnDVDiscontinuity
+        {
+            add
+            {
+                Advise().m_OnDVDiscontinuityDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnDVDiscontinuityDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler OnDVCommandCompleted
+        {
+            add
+            {
+                Advise().m_OnDVCommandCompletedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnDVCommandCompletedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler OnEnumerateWindows
+        {
+            add
+            {
+                Advise().m_OnEnumerateWindowsDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnEnumerateWindowsDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler OnFrameCaptureCompleted
+        {
+            add
+            {
+                Advise().m_OnFrameCaptureCompletedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnFrameCaptureCompletedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnFrameOverlayUsingDCEventHandler OnFrameOverlayUsingDC
+        {
+            add
+            {
+                Advise().m_OnFrameOverlayUsingDCDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnFrameOverlayUsingDCDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEventHandler OnFrameOverlayUsingDIB
+        {
+            add
+            {
+                Advise().m_OnFrameOverlayUsingDIBDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnFrameOverlayUsingDIBDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnFrameProgressEventHandler OnFrameProgress
+        {
+            add
+            {
+                Advise().m_OnFrameProgressDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnFrameProgressDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnGraphBuiltEventHandler OnGraphBuilt
+        {
+            add
+            {
+                Advise().m_OnGraphBuiltDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnGraphBuiltDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnInactiveEventHandler OnInactive
+        {
+            add
+            {
+                Advise().m_OnInactiveDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnInactiveDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnLastCommandCompletedEventHandler OnLastCommandCompleted
+        {
+            add
+            {
+                Advise().m_OnLastCommandCompletedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnLastCommandCompletedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnKeyPressEventHandler OnKeyPress
+        {
+            add
+            {
+                Advise().m_OnKeyPressDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnKeyPressDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnLogEventHandler OnLog
+        {
+            add
+            {
+                Advise().m_OnLogDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnLogDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnMotionDetectedEventHandler OnMotionDetected
+        {
+            add
+            {
+                Advise().m_OnMotionDetectedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnMotionDetectedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler OnMotionNotDetected
+        {
+            add
+            {
+                Advise().m_OnMotionNotDetectedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnMotionNotDetectedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnMouseDownEventHandler OnMouseDown
+        {
+            add
+            {
+                Advise().m_OnMouseDownDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnMouseDownDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnMouseMoveEventHandler OnMouseMove
+        {
+            add
+            {
+                Advise().m_OnMouseMoveDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnMouseMoveDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnMouseUpEventHandler OnMouseUp
+        {
+            add
+            {
+                Advise().m_OnMouseUpDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnMouseUpDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnNoVideoDevicesEventHandler OnNoVideoDevices
+        {
+            add
+            {
+                Advise().m_OnNoVideoDevicesDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnNoVideoDevicesDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnPlayerBufferingDataEventHandler OnPlayerBufferingData
+        {
+            add
+            {
+                Advise().m_OnPlayerBufferingDataDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnPlayerBufferingDataDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnPlayerEndOfPlaylistEventHandler OnPlayerEndOfPlaylist
+        {
+            add
+            {
+                Advise().m_OnPlayerEndOfPlaylistDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnPlayerEndOfPlaylistDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnPlayerEndOfStreamEventHandler OnPlayerEndOfStream
+        {
+            add
+            {
+                Advise().m_OnPlayerEndOfStreamDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnPlayerEndOfStreamDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnPlayerOpenedEventHandler OnPlayerOpened
+        {
+            add
+            {
+                Advise().m_OnPlayerOpenedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnPlayerOpenedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnPreviewStartedEventHandler OnPreviewStarted
+        {
+            add
+            {
+                Advise().m_OnPreviewStartedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnPreviewStartedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnPlayerStateChangedEventHandler OnPlayerStateChanged
+        {
+            add
+            {
+                Advise().m_OnPlayerStateChangedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnPlayerStateChangedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnAuthenticationNeededEventHandler OnAuthenticationNeeded
+        {
+            add
+            {
+                Advise().m_OnAuthenticationNeededDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnAuthenticationNeededDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnRawAudioSampleEventHandler OnRawAudioSample
+        {
+            add
+            {
+                Advise().m_OnRawAudioSampleDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnRawAudioSampleDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnRawVideoSampleEventHandler OnRawVideoSample
+        {
+            add
+            {
+                Advise().m_OnRawVideoSampleDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnRawVideoSampleDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnRecordingCompletedEventHandler OnRecordingCompleted
+        {
+            add
+            {
+                Advise().m_OnRecordingCompletedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnRecordingCompletedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnRecordingPausedEventHandler OnRecordingPaused
+        {
+            add
+            {
+                Advise().m_OnRecordingPausedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnRecordingPausedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnRecordingReadyToStartEventHandler OnRecordingReadyToStart
+        {
+            add
+            {
+                Advise().m_OnRecordingReadyToStartDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnRecordingReadyToStartDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnRecordingStartedEventHandler OnRecordingStarted
+        {
+            add
+            {
+                Advise().m_OnRecordingStartedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnRecordingStartedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnReencodingCompletedEventHandler OnReencodingCompleted
+        {
+            add
+            {
+                Advise().m_OnReencodingCompletedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnReencodingCompletedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnReencodingProgressEventHandler OnReencodingProgress
+        {
+            add
+            {
+                Advise().m_OnReencodingProgressDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnReencodingProgressDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnReencodingStartedEventHandler OnReencodingStarted
+        {
+            add
+            {
+                Advise().m_OnReencodingStartedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnReencodingStartedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnReinitializingEventHandler OnReinitializing
+        {
+            add
+            {
+                Advise().m_OnReinitializingDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnReinitializingDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnResizeVideoEventHandler OnResizeVideo
+        {
+            add
+            {
+                Advise().m_OnResizeVideoDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnResizeVideoDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnTVChannelScanCompletedEventHandler OnTVChannelScanCompleted
+        {
+            add
+            {
+                Advise().m_OnTVChannelScanCompletedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnTVChannelScanCompletedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler OnTVChannelScanStarted
+        {
+            add
+            {
+                Advise().m_OnTVChannelScanStartedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnTVChannelScanStartedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler OnTVChannelSelected
+        {
+            add
+            {
+                Advise().m_OnTVChannelSelectedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnTVChannelSelectedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler OnVideoCompressionSettings
+        {
+            add
+            {
+                Advise().m_OnVideoCompressionSettingsDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnVideoCompressionSettingsDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnVideoDeviceSelectedEventHandler OnVideoDeviceSelected
+        {
+            add
+            {
+                Advise().m_OnVideoDeviceSelectedDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnVideoDeviceSelectedDelegate == value);
+            }
+        }
+
+        public event IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded
+        {
+            add
+            {
+                Advise().m_OnVideoFromBitmapsNextFrameNeededDelegate = value;
+            }
+            remove
+            {
+                Unadvise(sink => sink.m_OnVideoFromBitmapsNextFrameNeededDelegate == value);
+            }
+        }
     }
 
     public enum TxFormatType
