@@ -27,7 +27,7 @@ namespace Stubs
         /// </summary>
         public void Raise(Action<IVideoGrabberNETEvents> raise)
         {
-            foreach (IVideoGrabberNETEvents sink in sinks.Values)
+            foreach (IVideoGrabberNETEvents sink in new List<IVideoGrabberNETEvents>(sinks.Values))
             {
                 raise(sink);
             }

@@ -93,6 +93,22 @@ public class EventProviderTests
     }
 
     [Fact]
+    public void AHandlerThatRemovesItselfWhileRaisedLeavesTheOthersTheirEvent()
+    {
+        using IVideoGrabberNETEvents_EventProvider events = new IVideoGrabberNETEvents_EventProvider(grabber);
+        int onceCalls = 0, keptCalls = 0;
+        IVideoGrabberNETEvents_OnPreviewStartedEventHandler once = null;
+        once = () => { onceCalls++; events.OnPreviewStarted -= once; };
+        events.OnPreviewStarted += once;
+        events.OnPreviewStarted += () => keptCalls++;
+
+        grabber.StartPreview();
+        grabber.StartPreview();
+
+        Assert.Equal((1, 2), (onceCalls, keptCalls));
+    }
+
+    [Fact]
     public void AnAddedEventReachesItsHandlerWithItsArguments()
     {
         using IVideoGrabberNETEvents_EventProvider events = new IVideoGrabberNETEvents_EventProvider(grabber);
