@@ -4,16 +4,17 @@ namespace vidgrab_NET {
         /// <summary>
         /// Called once per frame when a video is built from bitmaps. The ref arguments are written
         /// back to the COM caller, so the handler supplies the frame through them: a bitmap handle,
-        /// or a file name with useBitmapFile set, and stopPlaying set to end the sequence. With no
-        /// handler registered they return unchanged.
+        /// with canFreeBitmapHandle telling the component whether it may release it, or a file
+        /// name, and stopPlaying set to end the sequence. With no handler registered they return
+        /// unchanged.
         /// </summary>
-        public void OnVideoFromBitmapsNextFrameNeeded(bool isFirstFrame, ref int bitmapHandle, ref bool useBitmapFile, ref string bitmapFileName, ref bool stopPlaying) {
+        public void OnVideoFromBitmapsNextFrameNeeded(bool isFirstFrame, ref int bitmapHandle, ref bool canFreeBitmapHandle, ref string bitmapFileName, ref bool stopPlaying) {
             // Each event method has this same shape. It checks the slot for null and calls the
             // handler only when one is set, so an unhandled event is silently ignored instead of
             // throwing. The return after the call leaves the method early but changes nothing
             // else.
             if (m_OnVideoFromBitmapsNextFrameNeededDelegate != null) {
-                m_OnVideoFromBitmapsNextFrameNeededDelegate(isFirstFrame, ref bitmapHandle, ref useBitmapFile, ref bitmapFileName, ref stopPlaying);
+                m_OnVideoFromBitmapsNextFrameNeededDelegate(isFirstFrame, ref bitmapHandle, ref canFreeBitmapHandle, ref bitmapFileName, ref stopPlaying);
                 return;
             }
         }
@@ -38,11 +39,11 @@ namespace vidgrab_NET {
             }
         }
         /// <summary>
-        /// tvFormat and countryCode are forwarded as raw ints, without mapping to any enum.
+        /// The four frequencies are forwarded as raw ints, without any conversion.
         /// </summary>
-        public void OnTVChannelSelected(int channel, bool signalPresent, int videoFrequency, int audioFrequency, int tvFormat, int countryCode) {
+        public void OnTVChannelSelected(int channel, bool signalPresent, int defaultVideoFrequency, int overriddenVideoFrequency, int tunerVideoFrequency, int tunerAudioFrequency) {
             if (m_OnTVChannelSelectedDelegate != null) {
-                m_OnTVChannelSelectedDelegate(channel, signalPresent, videoFrequency, audioFrequency, tvFormat, countryCode);
+                m_OnTVChannelSelectedDelegate(channel, signalPresent, defaultVideoFrequency, overriddenVideoFrequency, tunerVideoFrequency, tunerAudioFrequency);
                 return;
             }
         }
@@ -212,22 +213,22 @@ namespace vidgrab_NET {
             }
         }
         /// <summary>
-        /// stopDetection is ref so the handler can end motion detection from inside the event. With
-        /// no handler it stays as the component passed it.
+        /// captureFrame is ref so the handler can decide from inside the event whether this frame is
+        /// captured. With no handler it stays as the component passed it.
         /// </summary>
-        public void OnMotionNotDetected(int frameBitmapHandle, uint frameNumber, double frameTime, int frameId, ref bool stopDetection) {
+        public void OnMotionNotDetected(int frameBitmapHandle, uint frameNumber, double frameTime, int frameId, ref bool captureFrame) {
             if (m_OnMotionNotDetectedDelegate != null) {
-                m_OnMotionNotDetectedDelegate(frameBitmapHandle, frameNumber, frameTime, frameId, ref stopDetection);
+                m_OnMotionNotDetectedDelegate(frameBitmapHandle, frameNumber, frameTime, frameId, ref captureFrame);
                 return;
             }
         }
         /// <summary>
         /// motionRatio and the max cell coordinates come straight from the component with no range
-        /// check here. As with OnMotionNotDetected, stopDetection is written back to the caller.
+        /// check here. As with OnMotionNotDetected, captureFrame is written back to the caller.
         /// </summary>
-        public void OnMotionDetected(double motionRatio, int maxCellX, int maxCellY, int frameBitmapHandle, uint frameNumber, double frameTime, int frameId, ref bool stopDetection) {
+        public void OnMotionDetected(double motionRatio, int maxCellX, int maxCellY, int frameBitmapHandle, uint frameNumber, double frameTime, int frameId, ref bool captureFrame) {
             if (m_OnMotionDetectedDelegate != null) {
-                m_OnMotionDetectedDelegate(motionRatio, maxCellX, maxCellY, frameBitmapHandle, frameNumber, frameTime, frameId, ref stopDetection);
+                m_OnMotionDetectedDelegate(motionRatio, maxCellX, maxCellY, frameBitmapHandle, frameNumber, frameTime, frameId, ref captureFrame);
                 return;
             }
         }
@@ -243,9 +244,9 @@ namespace vidgrab_NET {
         /// <summary>
         /// key is ref, so the handler can change the key the component goes on to process.
         /// </summary>
-        public void OnKeyPress(int videoWindow, ref short key, int shift) {
+        public void OnKeyPress(int videoWindow, ref short key, int physicalKey) {
             if (m_OnKeyPressDelegate != null) {
-                m_OnKeyPressDelegate(videoWindow, ref key, shift);
+                m_OnKeyPressDelegate(videoWindow, ref key, physicalKey);
                 return;
             }
         }
@@ -319,12 +320,12 @@ namespace vidgrab_NET {
             }
         }
         /// <summary>
-        /// deferFile is ref, so the handler's choice is returned to the component when the DV
+        /// deliverNewFrame is ref, so the handler's choice is returned to the component when the DV
         /// stream breaks.
         /// </summary>
-        public void OnDVDiscontinuity(ref bool deferFile) {
+        public void OnDVDiscontinuity(ref bool deliverNewFrame) {
             if (m_OnDVDiscontinuityDelegate != null) {
-                m_OnDVDiscontinuityDelegate(ref deferFile);
+                m_OnDVDiscontinuityDelegate(ref deliverNewFrame);
                 return;
             }
         }

@@ -174,7 +174,7 @@ namespace vidgrab_NET
     public delegate void IVideoGrabberNETEvents_OnDeviceLostEventHandler();
     public delegate void IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEventHandler(string hostUrl, string hostName, int port);
     public delegate void IVideoGrabberNETEvents_OnDiskFullEventHandler();
-    public delegate void IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler(ref bool deferFile);
+    public delegate void IVideoGrabberNETEvents_OnDVDiscontinuityEventHandler(ref bool deliverNewFrame);
     public delegate void IVideoGrabberNETEvents_OnDVCommandCompletedEventHandler(int newState, string newStateLabel);
     public delegate void IVideoGrabberNETEvents_OnEnumerateWindowsEventHandler(int windowHandle, string windowTitle, string className);
     public delegate void IVideoGrabberNETEvents_OnFrameCaptureCompletedEventHandler(int frameBitmapHandle, int frameWidth, int frameHeight, uint frameNumber, double frameTime, TxFrameCaptureDest destType, string fileName, bool success, int frameId);
@@ -184,10 +184,10 @@ namespace vidgrab_NET
     public delegate void IVideoGrabberNETEvents_OnGraphBuiltEventHandler();
     public delegate void IVideoGrabberNETEvents_OnInactiveEventHandler();
     public delegate void IVideoGrabberNETEvents_OnLastCommandCompletedEventHandler();
-    public delegate void IVideoGrabberNETEvents_OnKeyPressEventHandler(int videoWindow, ref short key, int shift);
+    public delegate void IVideoGrabberNETEvents_OnKeyPressEventHandler(int videoWindow, ref short key, int physicalKey);
     public delegate void IVideoGrabberNETEvents_OnLogEventHandler(TxLogType logType, string severity, string message);
-    public delegate void IVideoGrabberNETEvents_OnMotionDetectedEventHandler(double motionRatio, int maxCellX, int maxCellY, int frameBitmapHandle, uint frameNumber, double frameTime, int frameId, ref bool stopDetection);
-    public delegate void IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler(int frameBitmapHandle, uint frameNumber, double frameTime, int frameId, ref bool stopDetection);
+    public delegate void IVideoGrabberNETEvents_OnMotionDetectedEventHandler(double motionRatio, int maxCellX, int maxCellY, int frameBitmapHandle, uint frameNumber, double frameTime, int frameId, ref bool captureFrame);
+    public delegate void IVideoGrabberNETEvents_OnMotionNotDetectedEventHandler(int frameBitmapHandle, uint frameNumber, double frameTime, int frameId, ref bool captureFrame);
     public delegate void IVideoGrabberNETEvents_OnMouseDownEventHandler(int videoWindow, TxMouseButton button, int x, int y);
     public delegate void IVideoGrabberNETEvents_OnMouseMoveEventHandler(int videoWindow, int x, int y);
     public delegate void IVideoGrabberNETEvents_OnMouseUpEventHandler(int videoWindow, TxMouseButton button, int x, int y);
@@ -212,10 +212,10 @@ namespace vidgrab_NET
     public delegate void IVideoGrabberNETEvents_OnResizeVideoEventHandler(int sourceWidth, int sourceHeight);
     public delegate void IVideoGrabberNETEvents_OnTVChannelScanCompletedEventHandler();
     public delegate void IVideoGrabberNETEvents_OnTVChannelScanStartedEventHandler(int minChannel, int maxChannel);
-    public delegate void IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler(int channel, bool signalPresent, int videoFrequency, int audioFrequency, int tvFormat, int countryCode);
+    public delegate void IVideoGrabberNETEvents_OnTVChannelSelectedEventHandler(int channel, bool signalPresent, int defaultVideoFrequency, int overriddenVideoFrequency, int tunerVideoFrequency, int tunerAudioFrequency);
     public delegate void IVideoGrabberNETEvents_OnVideoCompressionSettingsEventHandler(bool canKeyFrameRate, bool canPFramesPerKey, bool canQuality, bool canWindowSize, bool canDataRate, int keyFrameRate, int pFramesPerKey, double quality, int windowSize, int dataRate);
     public delegate void IVideoGrabberNETEvents_OnVideoDeviceSelectedEventHandler();
-    public delegate void IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler(bool isFirstFrame, ref int bitmapHandle, ref bool useBitmapFile, ref string bitmapFileName, ref bool stopPlaying);
+    public delegate void IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEventHandler(bool isFirstFrame, ref int bitmapHandle, ref bool canFreeBitmapHandle, ref string bitmapFileName, ref bool stopPlaying);
 
     public sealed partial class IVideoGrabberNETEvents_SinkHelper
     {
