@@ -7,10 +7,10 @@ namespace vidgrab_NET
     using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
-    /// Dispatch-only event interface (InterfaceType 2 is InterfaceIsIDispatch): the component calls
-    /// members by DispId, so ids must stay fixed even if members are reordered or renamed.
+    /// Dispatch-only event interface: the component calls members by DispId, so ids must stay fixed
+    /// even if members are reordered or renamed.
     /// </summary>
-    [ComImport, Guid("B629A4EC-64D6-4CA7-B2B8-B725159FB2BC"), TypeLibType(0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("B629A4EC-64D6-4CA7-B2B8-B725159FB2BC"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IVideoGrabberNETEvents
     {
         [DispId(201), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
