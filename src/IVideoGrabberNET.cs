@@ -416,7 +416,7 @@ namespace vidgrab_NET
     /// index that SetAnalogVideoStandard expects.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall), DispId(386)]
-    int AnalogVideoStandardIndex([In, MarshalAs(UnmanagedType.BStr)] string param1);
+    int AnalogVideoStandardIndex([In, MarshalAs(UnmanagedType.BStr)] string Name);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(387)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string ASFStreaming_GetAuthorizationList();
@@ -439,13 +439,13 @@ namespace vidgrab_NET
     [MethodImpl(MethodImplOptions.InternalCall), DispId(392)]
     bool AssociateMultiplexedSlave([In] int InputNumber, [In] int SlaveUniqueID);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(393)]
-    int AudioCompressorIndex([In, MarshalAs(UnmanagedType.BStr)] string param1);
+    int AudioCompressorIndex([In, MarshalAs(UnmanagedType.BStr)] string Name);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(394)]
-    int AudioDeviceIndex([In, MarshalAs(UnmanagedType.BStr)] string param1);
+    int AudioDeviceIndex([In, MarshalAs(UnmanagedType.BStr)] string Name);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(395)]
-    int AudioRendererIndex([In, MarshalAs(UnmanagedType.BStr)] string param1);
+    int AudioRendererIndex([In, MarshalAs(UnmanagedType.BStr)] string Name);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(396)]
-    int AudioInputIndex([In, MarshalAs(UnmanagedType.BStr)] string param1);
+    int AudioInputIndex([In, MarshalAs(UnmanagedType.BStr)] string Name);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(404)]
     bool Cancel();
     [MethodImpl(MethodImplOptions.InternalCall), DispId(405)]
@@ -541,15 +541,15 @@ namespace vidgrab_NET
     [MethodImpl(MethodImplOptions.InternalCall), DispId(450)]
     bool MotionDetector_GetCellLocation([In] int x, [In] int y, [In, Out] ref int XLocation, [In, Out] ref int YLocation);
     /// <summary>
-    /// The cell's sensitivity is returned through param3 as a ref parameter, so param3 needs an
-    /// initial value even though it serves as output.
+    /// The cell's sensitivity is returned through Sensitivity as a ref parameter, so Sensitivity
+    /// needs an initial value even though it serves as output.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall), DispId(451)]
-    bool MotionDetector_GetCellSensitivity([In] int x, [In] int y, [In, Out] ref int param3);
+    bool MotionDetector_GetCellSensitivity([In] int x, [In] int y, [In, Out] ref int Sensitivity);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(452)]
     bool MotionDetector_GetCellSize([In, Out] ref int XSize, [In, Out] ref int YSize);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(453)]
-    bool MotionDetector_SetCellSensitivity([In] int x, [In] int y, [In] int param3);
+    bool MotionDetector_SetCellSensitivity([In] int x, [In] int y, [In] int Sensitivity);
     /// <summary>
     /// Changing the grid size changes the valid x and y ranges for every cell member, so
     /// coordinates read from the old grid should be read again afterward.
@@ -601,15 +601,15 @@ namespace vidgrab_NET
     [MethodImpl(MethodImplOptions.InternalCall), DispId(471)]
     void RunPlayerBackwards();
     [MethodImpl(MethodImplOptions.InternalCall), DispId(472)]
-    int VideoCompressorIndex([In, MarshalAs(UnmanagedType.BStr)] string param1);
+    int VideoCompressorIndex([In, MarshalAs(UnmanagedType.BStr)] string Name);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(473)]
-    int VideoDeviceIndex([In, MarshalAs(UnmanagedType.BStr)] string param1);
+    int VideoDeviceIndex([In, MarshalAs(UnmanagedType.BStr)] string Name);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(474)]
-    int VideoInputIndex([In, MarshalAs(UnmanagedType.BStr)] string param1);
+    int VideoInputIndex([In, MarshalAs(UnmanagedType.BStr)] string Name);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(475)]
-    int VideoSizeIndex([In, MarshalAs(UnmanagedType.BStr)] string param1);
+    int VideoSizeIndex([In, MarshalAs(UnmanagedType.BStr)] string Name);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(476)]
-    int VideoSubtypeIndex([In, MarshalAs(UnmanagedType.BStr)] string param1);
+    int VideoSubtypeIndex([In, MarshalAs(UnmanagedType.BStr)] string Name);
     /// <summary>
     /// The returned int identifies the added source and is the Id that Mixer_RemoveFromMixer takes.
     /// </summary>
