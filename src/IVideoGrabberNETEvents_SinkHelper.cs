@@ -400,11 +400,11 @@ namespace vidgrab_NET {
             }
         }
         /// <summary>
-        /// clientAddress is forwarded as an unparsed string.
+        /// clientInfo is forwarded as an unparsed string.
         /// </summary>
-        public void OnClientConnection(bool connected, string clientAddress) {
+        public void OnClientConnection(bool connected, string clientInfo) {
             if (m_OnClientConnectionDelegate != null) {
-                m_OnClientConnectionDelegate(connected, clientAddress);
+                m_OnClientConnectionDelegate(connected, clientInfo);
                 return;
             }
         }
@@ -420,9 +420,9 @@ namespace vidgrab_NET {
                 return;
             }
         }
-        public void OnBitmapsLoadingProgress(int percent, double position, double total, string fileName) {
+        public void OnBitmapsLoadingProgress(int percent, double position, double total, string comment) {
             if (m_OnBitmapsLoadingProgressDelegate != null) {
-                m_OnBitmapsLoadingProgressDelegate(percent, position, total, fileName);
+                m_OnBitmapsLoadingProgressDelegate(percent, position, total, comment);
                 return;
             }
         }

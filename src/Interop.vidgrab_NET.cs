@@ -159,10 +159,10 @@ namespace vidgrab_NET
     public delegate void IVideoGrabberNETEvents_OnAudioDeviceSelectedEventHandler();
     public delegate void IVideoGrabberNETEvents_OnAudioPeakEventHandler(double leftPercent, double leftDb, double rightPercent, double rightDb);
     public delegate void IVideoGrabberNETEvents_OnBacktimedFramesCountReachedEventHandler();
-    public delegate void IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler(int percent, double position, double total, string fileName);
+    public delegate void IVideoGrabberNETEvents_OnBitmapsLoadingProgressEventHandler(int percent, double position, double total, string comment);
     public delegate void IVideoGrabberNETEvents_OnClickEventHandler();
     public delegate void IVideoGrabberNETEvents_OnDblClickEventHandler();
-    public delegate void IVideoGrabberNETEvents_OnClientConnectionEventHandler(bool connected, string clientAddress);
+    public delegate void IVideoGrabberNETEvents_OnClientConnectionEventHandler(bool connected, string clientInfo);
     public delegate void IVideoGrabberNETEvents_OnColorKeyChangeEventHandler(uint colorKey);
     public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEventHandler(string sourceFile, string destFile, bool success);
     public delegate void IVideoGrabberNETEvents_OnCopyPreallocDataProgressEventHandler(int percent, double position, double total);
